@@ -1,0 +1,20 @@
+namespace belvato.wcs {
+    using System.Runtime.Serialization;
+    
+    
+    [DataContract]
+    public class inStockOrder {
+        
+        [DataMember]
+        public string inStockCode { get; set; }
+        
+        [DataMember]
+        public string materialCode { get; set; }
+        
+        [DataMember]
+        public string materialName { get; set; }
+        
+        [DataMember]
+        public int status { get; set; }
+    }
+}

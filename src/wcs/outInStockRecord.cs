@@ -1,0 +1,23 @@
+namespace belvato.wcs {
+    using System.Runtime.Serialization;
+    
+    
+    [DataContract]
+    public class outInStockRecord {
+        
+        [DataMember]
+        public string positionName { get; set; }
+        
+        [DataMember]
+        public string materialCode { get; set; }
+        
+        [DataMember]
+        public string materialName { get; set; }
+        
+        [DataMember]
+        public int quantity { get; set; }
+        
+        [DataMember]
+        public int taskType { get; set; }
+    }
+}

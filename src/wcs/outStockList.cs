@@ -1,0 +1,20 @@
+namespace belvato.wcs {
+    using System.Runtime.Serialization;
+    
+    
+    [DataContract]
+    public class outStockList {
+        
+        [DataMember]
+        public string positionName { get; set; }
+        
+        [DataMember]
+        public string materialCode { get; set; }
+        
+        [DataMember]
+        public string materialName { get; set; }
+        
+        [DataMember]
+        public int quantity { get; set; }
+    }
+}

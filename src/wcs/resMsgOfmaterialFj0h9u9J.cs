@@ -1,0 +1,20 @@
+namespace belvato.wcs {
+    using System.Runtime.Serialization;
+    
+    
+    [DataContract]
+    public class resMsgOfmaterialFj0h9u9J {
+        
+        [DataMember]
+        public int code { get; set; }
+        
+        [DataMember]
+        public string msg { get; set; }
+        
+        [DataMember]
+        public int count { get; set; }
+        
+        [DataMember]
+        public material[] data { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+namespace belvato.wcs {
+    using System.Runtime.Serialization;
+    
+    
+    [DataContract]
+    public class resMsgOfstring {
+        
+        [DataMember]
+        public int code { get; set; }
+        
+        [DataMember]
+        public string msg { get; set; }
+        
+        [DataMember]
+        public string data { get; set; }
+    }
+}
