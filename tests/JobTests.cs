@@ -99,7 +99,7 @@ public class JobTests : IDisposable {
         Assert.Equal(0, Assert.Single(client.findPosition(All, "B-01", -1, -1).data).isfree);
         var product = client.findProductStock(All, new VproductStock { materialCode = "M-2" });
         Assert.Equal(4, Assert.Single(product.data).quantity);
-        Assert.Contains("2", client.deleteProduct("B-01"));
+        Assert.StartsWith("deleted 2 rows", client.deleteProduct("B-01"));
         Assert.Empty(client.findStockList("B-01").data);
         Assert.Equal(1, client.findPosition(All, "B-01", -1, -1).data[0].isfree);
     }
