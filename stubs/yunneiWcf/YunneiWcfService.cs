@@ -1,6 +1,6 @@
 // Stand-in for the warehouse control service (WCS), not the real service: one in-memory store for
-// the life of the process, holding no data but what calls put in. It does for each call what
-// shared/jobs.md says; the crane, AGVs and conveyors are only the records kept here.
+// the life of the process, holding no data but what calls put in; the crane, AGVs and conveyors
+// are only the records kept here.
 namespace yunneiWcf {
     using System;
     using System.Collections.Generic;
