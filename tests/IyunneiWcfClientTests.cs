@@ -9,7 +9,7 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-public class JobTests : IDisposable {
+public class IyunneiWcfClientTests : IDisposable {
     const string Address = "http://127.0.0.1:8734/yunneiWcf/";
     static readonly paging All = new paging { pageIndex = 1, pageSize = 100 };
     readonly ServiceHost host = yunneiWcf.Program.Start(Address);
